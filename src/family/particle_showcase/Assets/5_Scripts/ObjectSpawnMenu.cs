@@ -45,27 +45,27 @@ public class ObjectSpawnMenu : MonoBehaviour
 	 
 		//Type01
 		if (GUI.Button (new Rect (20f, 30f, buttonRect.width, buttonRect.height), "Type01"))
-			Instantiate(Type01, new Vector3(0f, 0f, 0), Quaternion.identity);
+			Instantiate(Type01, Vector3.zero, Quaternion.identity);
 		
 		//Type02
 		if (GUI.Button (new Rect (120f, 30f, buttonRect.width, buttonRect.height), "Type02"))
-			Instantiate(Type02, new Vector3(0f, 0f, 0), Quaternion.identity);
+			Instantiate(Type02, Vector3.zero, Quaternion.identity);
 		
 		//Type03
 		if (GUI.Button (new Rect (220f, 30f, buttonRect.width, buttonRect.height), "Type03"))
-			Instantiate(Type03, new Vector3(0f, 0f, 0), Quaternion.identity);
+			Instantiate(Type03, Vector3.zero, Quaternion.identity);
 		
 		//Type04
 		if (GUI.Button (new Rect (320f, 30f, buttonRect.width, buttonRect.height), "Type04"))
-			Instantiate(Type04, new Vector3(0f, 0f, 0), Quaternion.identity);
+			Instantiate(Type04, Vector3.zero, Quaternion.identity);
 		
 		//Type05
 		if (GUI.Button (new Rect (420f, 30f, buttonRect.width, buttonRect.height), "Type05"))
-			Instantiate(Type05, new Vector3(0f, 0f, 0), Quaternion.identity);
+			Instantiate(Type05, Vector3.zero, Quaternion.identity);
 		
 		//Type06
 		if (GUI.Button (new Rect (520f, 30f, buttonRect.width, buttonRect.height), "Type06"))
-			Instantiate(Type06, new Vector3(0f, 0f, 0), Quaternion.identity);
+			Instantiate(Type06, Vector3.zero, Quaternion.identity);
 		
 		// End the group we started above.
 		GUI.EndGroup ();
